@@ -1,6 +1,5 @@
 using UnityEngine;
 
-//The game drives each weapon through these; each weapon gives its own bodies.
 [System.Serializable]
 public abstract class DTMonoBehaviour :MonoBehaviour {
 	public abstract void Start();

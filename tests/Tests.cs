@@ -1,16 +1,17 @@
+using System.Numerics;
 using UnityEngine;
 using Xunit;
 
 public class Tests {
 	[Fact]
-	public void SpinnerAddsSpeedTimesDeltaTimeToZOnly(){
+	public void SpinnerTurnsAboutItsOwnZPastAHalfTurn(){
 		ZGSpinner spinner	= new ZGSpinner();
-		spinner.m_fSpeed	= 2;
-		spinner.transform.localRotation	= new Quaternion{ x = 1, y = 2, z = 3, w = 4 };
-		Time.deltaTime	= 0.5f;
-		spinner.Update();
-		Quaternion q	= spinner.transform.localRotation;
-		Assert.Equal(new[]{ 1f, 2f, 4f, 4f }, new[]{ q.x, q.y, q.z, q.w });
+		spinner.m_fSpeed	= 90;
+		spinner.transform.localRotation	= new Quaternion(0.70710677f, 0, 0, 0.70710677f);
+		Time.deltaTime	= 1;
+		for(int i = 0; i < 3; i++)
+			spinner.Update();
+		Assert.True((spinner.transform.localRotation - new Quaternion(-0.5f, -0.5f, 0.5f, -0.5f)).Length() < 1e-5f);
 	}
 
 	[Fact]
