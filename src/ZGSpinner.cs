@@ -10,7 +10,7 @@ public class ZGSpinner :MonoBehaviour{
 	public virtual void Update(){
 		Quaternion qRotation				= transform.localRotation;
 		// Scaling by deltaTime keeps the change per second independent of frame rate.
-		qRotation							= transform.localRotation*Quaternion.Euler(0, 0, m_fSpeed*Time.deltaTime);
+		qRotation							= qRotation*Quaternion.Euler(0, 0, m_fSpeed*Time.deltaTime);
 		transform.localRotation				= qRotation;
 	}
 	#endregion
