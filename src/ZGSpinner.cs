@@ -8,10 +8,8 @@ public class ZGSpinner :MonoBehaviour{
 	
 	#region interface
 	public virtual void Update(){
-		Quaternion qRotation				= transform.localRotation;
 		// Scaling by deltaTime keeps the change per second independent of frame rate.
-		qRotation							= qRotation*Quaternion.Euler(0, 0, m_fSpeed*Time.deltaTime);
-		transform.localRotation				= qRotation;
+		transform.localRotation				*= Quaternion.Euler(0, 0, m_fSpeed*Time.deltaTime);
 	}
 	#endregion
 }
